@@ -1,0 +1,21 @@
+namespace MyLibrary
+{
+    // SUT
+    // Implements functionality referred to by the tests
+    public class Factorial
+    {
+        public Factorial()
+        {
+            this.GenerateFactorial(4);
+        }
+        /// <summary>
+        /// Recursive: 4 gives 4*3*2*1*1 = 24. Int overflows above 12 without error.
+        /// </summary>
+        public int GenerateFactorial(int number)
+        {
+            if(number == 0) return 1;
+            if(number < 0) return -1;
+            return number * this.GenerateFactorial(number - 1);
+        }
+    }
+}
