@@ -29,6 +29,15 @@ namespace MyLibrary
             Assert.AreEqual(-1, this.f.GenerateFactorial(-10));
         }
 
+        [Test]
+        public void TestOverflow()
+        {
+            // 12! is the largest that fits in an int.
+            Assert.AreEqual(479001600, this.f.GenerateFactorial(12));
+            // Above 12 the multiplication overflows and throws.
+            Assert.Throws<System.OverflowException>(() => this.f.GenerateFactorial(13));
+        }
+
         // tearDown (cleanup code)
         [TestFixtureTearDown]
         public void Dispose()
